@@ -57,14 +57,6 @@ namespace Torrimex.Navsuite.ConfigurationResources
 			}
 
 			/// <summary>
-			/// Rows of this table are ChannelAttributeRow.
-			/// </summary>
-			protected override Type GetRowType()
-			{
-				return typeof(ChannelAttributeRow);
-			}
-
-			/// <summary>
 			/// Creates a ChannelAttributeRow.
 			/// </summary>
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
